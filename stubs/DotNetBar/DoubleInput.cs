@@ -46,7 +46,8 @@ namespace DevComponents.Editors
         public event EventHandler LockUpdateChanged;
 
         /// <summary>
-        /// The exact number last set or typed; the box shows it rounded by DisplayFormat.
+        /// The exact number last set or typed; the box shows it rounded by DisplayFormat. Typed
+        /// text is taken when Value is read, so a Leave handler reads the typed number.
         /// </summary>
         public double Value
         {
@@ -110,13 +111,6 @@ namespace DevComponents.Editors
 
         public void EndInit()
         {
-        }
-
-        protected override void OnLeave(EventArgs e)
-        {
-            // What was typed becomes Value before the form's Leave handler reads it.
-            TakeTypedText();
-            base.OnLeave(e);
         }
 
         private void TakeTypedText()
