@@ -82,7 +82,7 @@ namespace DevComponents.DotNetBar
     /// </summary>
     public class SuperTooltip : Component
     {
-        // Shown whether or not the window is active, as on a desktop with no window manager.
+        // Shown whether or not its window is active: under Xvfb, with no window manager, none is.
         private readonly ToolTip toolTip = new ToolTip { ShowAlways = true };
 
         public SuperTooltip()
