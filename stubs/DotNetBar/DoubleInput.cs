@@ -25,11 +25,13 @@ namespace DevComponents.Editors
 
         public DoubleInput()
         {
-            // Tab goes straight to the text box and the lock box inside.
+            // Tab goes straight to the text box inside; the lock box is part of the number box,
+            // not a stop of its own, so one Tab leaves the control. A click still locks and unlocks.
             SetStyle(ControlStyles.Selectable, false);
             textBox.Dock = DockStyle.Fill;
             lockBox.Dock = DockStyle.Left;
             lockBox.Width = 18;
+            lockBox.TabStop = false;
             lockBox.Visible = false;
             lockBox.CheckedChanged += delegate(object sender, EventArgs e)
             {

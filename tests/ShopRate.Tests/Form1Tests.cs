@@ -79,6 +79,7 @@ namespace ShopRate.Tests
             {
                 Find<DoubleInput>(form, "doubleInput_Rent").LockUpdateChecked = true;
                 Type(form, "doubleInput_Rent", "12345");
+                Assert.Equal(287345, Figure(form, "doubleInput_TotalAnnualOverhead"), 3);
                 Type(form, "doubleInput_AnnualGrossSales", "2000000");
 
                 Assert.Equal(12345, Figure(form, "doubleInput_Rent"), 3);
