@@ -19,8 +19,8 @@ namespace ShopRate_WinForms
         }
 
         /// <summary>
-        /// Stock factors, used until GetDefaultValues reads the saved ones. The registry fallbacks
-        /// there repeat these numbers and must change with them. Sales-based factors are fractions
+        /// Stock factors, used until GetDefaultValues reads the saved ones, and kept there for any
+        /// setting that is missing. Sales-based factors are fractions
         /// of annual gross sales (0.040 is 4%). Fringe is a fraction of the direct labor rate,
         /// SG&amp;A of total overhead, and profit of overhead plus SG&amp;A.
         /// </summary>
@@ -89,21 +89,21 @@ namespace ShopRate_WinForms
             string section = "Shop Rate Calculator";
 
             // Only these three inputs are saved, so the machine price always starts at 0.
-            valueDirectLaborRate = Convert.ToDouble(GetRegistryString(section, "DirectLaborRate", "0.0"));
-            valueDirectLaborEmployees = Convert.ToDouble(GetRegistryString(section, "DirectLaborEmployees", "0.0"));
-            valueAnnualGrossSales = Convert.ToDouble(GetRegistryString(section, "AnnualGrossSales", "0.0"));
+            valueDirectLaborRate = Convert.ToDouble(GetRegistryString(section, "DirectLaborRate", Convert.ToString(valueDirectLaborRate)));
+            valueDirectLaborEmployees = Convert.ToDouble(GetRegistryString(section, "DirectLaborEmployees", Convert.ToString(valueDirectLaborEmployees)));
+            valueAnnualGrossSales = Convert.ToDouble(GetRegistryString(section, "AnnualGrossSales", Convert.ToString(valueAnnualGrossSales)));
 
-            defaultInsuranceGeneral = Convert.ToDouble(GetRegistryString(section, "InsuranceGeneral", "0.040"));
-            defaultSuppliesTooling = Convert.ToDouble(GetRegistryString(section, "SuppliesTooling", "0.080"));
-            defaultRent = Convert.ToDouble(GetRegistryString(section, "Rent", "0.040"));
-            defaultUtilities = Convert.ToDouble(GetRegistryString(section, "Utilities", "0.025"));
-            defaultPropertyTaxes = Convert.ToDouble(GetRegistryString(section, "PropertyTaxes", "0.004"));
-            defaultMiscellaneous = Convert.ToDouble(GetRegistryString(section, "Miscellaneous", "0.006"));
-            defaultRepairMaintenance = Convert.ToDouble(GetRegistryString(section, "RepairMaintenance", "0.040"));
-            defaultFringe = Convert.ToDouble(GetRegistryString(section, "Fringe", "0.500"));
-            defaultSGA = Convert.ToDouble(GetRegistryString(section, "SGA", "0.490"));
-            defaultProfit = Convert.ToDouble(GetRegistryString(section, "Profit", "0.110"));
-            defaultVacationWeeks = Convert.ToDouble(GetRegistryString(section, "VacationWeeks", "2.000"));
+            defaultInsuranceGeneral = Convert.ToDouble(GetRegistryString(section, "InsuranceGeneral", Convert.ToString(defaultInsuranceGeneral)));
+            defaultSuppliesTooling = Convert.ToDouble(GetRegistryString(section, "SuppliesTooling", Convert.ToString(defaultSuppliesTooling)));
+            defaultRent = Convert.ToDouble(GetRegistryString(section, "Rent", Convert.ToString(defaultRent)));
+            defaultUtilities = Convert.ToDouble(GetRegistryString(section, "Utilities", Convert.ToString(defaultUtilities)));
+            defaultPropertyTaxes = Convert.ToDouble(GetRegistryString(section, "PropertyTaxes", Convert.ToString(defaultPropertyTaxes)));
+            defaultMiscellaneous = Convert.ToDouble(GetRegistryString(section, "Miscellaneous", Convert.ToString(defaultMiscellaneous)));
+            defaultRepairMaintenance = Convert.ToDouble(GetRegistryString(section, "RepairMaintenance", Convert.ToString(defaultRepairMaintenance)));
+            defaultFringe = Convert.ToDouble(GetRegistryString(section, "Fringe", Convert.ToString(defaultFringe)));
+            defaultSGA = Convert.ToDouble(GetRegistryString(section, "SGA", Convert.ToString(defaultSGA)));
+            defaultProfit = Convert.ToDouble(GetRegistryString(section, "Profit", Convert.ToString(defaultProfit)));
+            defaultVacationWeeks = Convert.ToDouble(GetRegistryString(section, "VacationWeeks", Convert.ToString(defaultVacationWeeks)));
             string fringeSetting = GetRegistryString(section, "IncludeFringe", "Yes");
             // Any stored value other than exactly "Yes" (case-sensitive) turns fringe off; a
             // missing value leaves it on.

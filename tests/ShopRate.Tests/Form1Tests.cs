@@ -1,4 +1,7 @@
+using System.Globalization;
+using System.Threading;
 using DevComponents.Editors;
+using Microsoft.Win32;
 using ShopRate_WinForms;
 using Xunit;
 using static ShopRate.Tests.Shop;
@@ -19,6 +22,23 @@ namespace ShopRate.Tests
                 Assert.Equal(27.134, Figure(form, "doubleInput_BurdenRate"), 3);
                 Assert.Equal(57.134, Figure(form, "doubleInput_ShopRate"), 3);
             });
+
+            // A first run, with nothing saved, takes the stock factors under a comma-decimal culture too.
+            Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\LORRIRIA Systems\11.0\" + Section, false);
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                WithForm(form =>
+                {
+                    Type(form, "doubleInput_AnnualGrossSales", "1000000");
+                    Assert.Equal(235000, Figure(form, "doubleInput_TotalAnnualOverhead"), 3);
+                });
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]
