@@ -281,15 +281,17 @@ namespace ShopRate_WinForms
             {
                 // Looked up under HKEY_CURRENT_USER, so settings are per Windows user. A missing
                 // key leaves the default in place.
-                Microsoft.Win32.RegistryKey objSubkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(sRegistryKey);
-                if (objSubkey != null)
+                using (Microsoft.Win32.RegistryKey objSubkey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(sRegistryKey))
                 {
-                    // A missing value yields the default passed in.
-                    object objValue = objSubkey.GetValue(entryKey, defaultValue);
-                    if (objValue != null)
+                    if (objSubkey != null)
                     {
-                        string sValue = objSubkey.GetValue(entryKey, defaultValue).ToString();
-                        sFunctionReturnValue = sValue;
+                        // A missing value yields the default passed in.
+                        object objValue = objSubkey.GetValue(entryKey, defaultValue);
+                        if (objValue != null)
+                        {
+                            string sValue = objSubkey.GetValue(entryKey, defaultValue).ToString();
+                            sFunctionReturnValue = sValue;
+                        }
                     }
                 }
 
@@ -319,8 +321,10 @@ namespace ShopRate_WinForms
 
                 // CreateSubKey opens the key or creates it along with any missing parents. Values
                 // are always stored as strings.
-                Microsoft.Win32.RegistryKey objSubkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(sRegistryKey);
-                objSubkey.SetValue(entryKey, defaultValue);
+                using (Microsoft.Win32.RegistryKey objSubkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(sRegistryKey))
+                {
+                    objSubkey.SetValue(entryKey, defaultValue);
+                }
             
             }
             catch (Exception)
