@@ -157,6 +157,7 @@ namespace ShopRate_WinForms
                 Calculate();
                 PaintValues();
             }
+            defaultform.Dispose();
         }
 
         private void buttonFeedback_Click(object sender, EventArgs e)
@@ -168,6 +169,7 @@ namespace ShopRate_WinForms
         {
             AboutBox aboutform = new AboutBox();
             aboutform.ShowDialog();
+            aboutform.Dispose();
         }
 
         /// <summary>
