@@ -224,10 +224,10 @@ namespace ShopRate_WinForms
             valueProfit = (valueTotalAnnualOverhead + valueSGA) * defaultProfit;
 
             /* Now add all the Overhead costs */
-            double ResultBurdenRate = valueTotalAnnualOverhead + valueSGA + valueProfit;
+            double BurdenPool = valueTotalAnnualOverhead + valueSGA + valueProfit;
 
             /* Hours per Employee ((50 weeks - vacation weeks) * 40 hours per week) */
-            double HoursPerDirectLaborEmployee = 0.0;
+            double BurdenPerDirectLaborHour = 0.0;
             double WorkingTime = 0.0;
             // With no direct labor employees the overhead share stays 0 instead of dividing by
             // zero, so the burden rate then holds only the fringe and machine parts.
@@ -237,7 +237,7 @@ namespace ShopRate_WinForms
                 WorkingTime = (50 - defaultVacationWeeks) * 40;
                 // Spreads the annual burden pool over all direct labor hours. In the example,
                 // 520,978.50 / (10 * 1,920) gives about 27.134 per hour.
-                HoursPerDirectLaborEmployee = ResultBurdenRate / (valueDirectLaborEmployees * WorkingTime);
+                BurdenPerDirectLaborHour = BurdenPool / (valueDirectLaborEmployees * WorkingTime);
             }
 
             /* Calculated Fringe Direct Labor Rate */
@@ -255,12 +255,12 @@ namespace ShopRate_WinForms
                 // burden 37.134, or labor 20.00 with burden 47.134, and a shop rate of 67.134 both
                 // times.
                 valueCalculatedLaborRate = valueDirectLaborRate + FringeDirectLaborRate;
-                valueCalculatedBurdenRate = calcPriceMachine + HoursPerDirectLaborEmployee;
+                valueCalculatedBurdenRate = calcPriceMachine + BurdenPerDirectLaborHour;
             }
             else
             {
                 valueCalculatedLaborRate = valueDirectLaborRate;
-                valueCalculatedBurdenRate = FringeDirectLaborRate + calcPriceMachine + HoursPerDirectLaborEmployee;
+                valueCalculatedBurdenRate = FringeDirectLaborRate + calcPriceMachine + BurdenPerDirectLaborHour;
             }
             // calc shop rate
             valueCalculatedShopRate = valueCalculatedLaborRate + valueCalculatedBurdenRate;
