@@ -291,8 +291,7 @@ namespace ShopRate_WinForms
                         object objValue = objSubkey.GetValue(entryKey, defaultValue);
                         if (objValue != null)
                         {
-                            string sValue = objSubkey.GetValue(entryKey, defaultValue).ToString();
-                            sFunctionReturnValue = sValue;
+                            sFunctionReturnValue = objValue.ToString();
                         }
                     }
                 }
