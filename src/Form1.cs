@@ -306,7 +306,7 @@ namespace ShopRate_WinForms
             return sFunctionReturnValue;
         }
         /*---------------------------------------------------------------------------*/ 
-        public static bool WriteRegistryString(string sectionKey, string entryKey, string defaultValue)
+        public static bool WriteRegistryString(string sectionKey, string entryKey, string value)
         {
             string sRegistryKey = @"SOFTWARE\LORRIRIA Systems\11.0\";
             sRegistryKey += sectionKey;
@@ -324,7 +324,7 @@ namespace ShopRate_WinForms
                 // are always stored as strings.
                 using (Microsoft.Win32.RegistryKey objSubkey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(sRegistryKey))
                 {
-                    objSubkey.SetValue(entryKey, defaultValue);
+                    objSubkey.SetValue(entryKey, value);
                 }
             
             }
