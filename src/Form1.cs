@@ -714,7 +714,7 @@ namespace ShopRate_WinForms
             WriteRegistryString(section, "SGA", Convert.ToString( defaultSGA ) );
             WriteRegistryString(section, "Profit", Convert.ToString( defaultProfit ) );
             WriteRegistryString(section, "VacationWeeks", Convert.ToString( defaultVacationWeeks ) );
-            WriteRegistryString(section, "IncludeFringe", Convert.ToString( newFringeSetting ) );
+            WriteRegistryString(section, "IncludeFringe", newFringeSetting);
 
             Application.Exit();
         }
